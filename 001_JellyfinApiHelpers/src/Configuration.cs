@@ -1,0 +1,38 @@
+namespace MediaBrowser.Model.Configuration
+{
+    public class ServerConfiguration
+    {
+        public string UICulture { get; set; } = "en-US";
+    }
+
+    public class EncodingOptions
+    {
+        public int Crf { get; set; } = 23;
+    }
+
+    public class MetadataConfiguration
+    {
+        public string Language { get; set; } = "en";
+    }
+
+    public class XbmcMetadataOptions
+    {
+        public string DateFormat { get; set; } = "yyyy-MM-dd";
+    }
+}
+
+namespace MediaBrowser.Common.Net
+{
+    public class NetworkConfiguration
+    {
+        public int HttpPort { get; set; } = 8080;
+    }
+}
+
+namespace MediaBrowser.Model.LiveTv
+{
+    public class LiveTvOptions
+    {
+        public int GuideDays { get; set; } = 7;
+    }
+}

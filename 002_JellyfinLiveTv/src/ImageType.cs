@@ -1,0 +1,6 @@
+namespace MediaBrowser.Model.Entities;
+
+public enum ImageType
+{
+    Primary
+}

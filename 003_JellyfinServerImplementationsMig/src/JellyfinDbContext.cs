@@ -1,0 +1,5 @@
+using Microsoft.EntityFrameworkCore;
+
+namespace Jellyfin.Server.Implementations;
+
+public class JellyfinDbContext(DbContextOptions<JellyfinDbContext> options) : DbContext(options);
