@@ -20,19 +20,3 @@ namespace MediaBrowser.Model.Configuration
         public string DateFormat { get; set; } = "yyyy-MM-dd";
     }
 }
-
-namespace MediaBrowser.Common.Net
-{
-    public class NetworkConfiguration
-    {
-        public int HttpPort { get; set; } = 8080;
-    }
-}
-
-namespace MediaBrowser.Model.LiveTv
-{
-    public class LiveTvOptions
-    {
-        public int GuideDays { get; set; } = 7;
-    }
-}
